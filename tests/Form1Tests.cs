@@ -1,0 +1,54 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using ZedGraph;
+
+namespace lab_3.Tests
+{
+    public class Form1Tests
+    {
+        static void Press(Form1 form, string n)
+        {
+            form.Controls["textBox_N"].Text = n;
+            ((Button)form.Controls["drawButton"]).PerformClick();
+        }
+
+        static void AssertGraph(Form1 form, string name, string title, double[] values)
+        {
+            var pane = ((ZedGraphControl)form.Controls[name]).GraphPane;
+            Assert.Equal(title, pane.Title.Text);
+            var points = Assert.Single(pane.CurveList).Points;
+            Assert.Equal(values.Length, points.Count);
+            for (int k = 0; k < values.Length; k++)
+            {
+                Assert.Equal(k * 2 * Math.PI / values.Length, points[k].X, 9);
+                Assert.Equal(values[k], points[k].Y, 9);
+            }
+        }
+
+        [Fact]
+        public void GoSamplesTransformsRestoresAndDraws()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+
+                Press(form, "4");
+                Assert.Equal(new[] { 1.0, 0, -1, 0 }, form.inputSignal.Select(v => Math.Round(v, 9)));
+                Assert.Equal(new[] { 0.0, 0, 0.5, 0.5 }, form.transformSignal.Select(v => Math.Round(v, 9)));
+                Assert.Equal(new[] { 1.0, 0, -1, 0 }, form.revesreSignal.Select(v => Math.Round(v, 9)));
+                AssertGraph(form, "functionGraph", "Исследуемый сигнал", form.inputSignal);
+                AssertGraph(form, "transormGraph", "Результат БПУ", form.transformSignal);
+                AssertGraph(form, "reverseGraph", "Восстановленный сигнал", form.revesreSignal);
+
+                Press(form, "8");
+                Assert.Equal(8, form.inputSignal.Length);
+                Assert.Equal(form.inputSignal.Select(v => Math.Round(v, 9)), form.revesreSignal.Select(v => Math.Round(v, 9)));
+                AssertGraph(form, "functionGraph", "Исследуемый сигнал", form.inputSignal);
+                AssertGraph(form, "transormGraph", "Результат БПУ", form.transformSignal);
+                AssertGraph(form, "reverseGraph", "Восстановленный сигнал", form.revesreSignal);
+            }
+        }
+    }
+}
