@@ -27,6 +27,13 @@ namespace lab_3.Tests
             }
         }
 
+        static void AssertGraphs(Form1 form)
+        {
+            AssertGraph(form, "functionGraph", "Исследуемый сигнал", form.inputSignal);
+            AssertGraph(form, "transormGraph", "Результат БПУ", form.transformSignal);
+            AssertGraph(form, "reverseGraph", "Восстановленный сигнал", form.revesreSignal);
+        }
+
         [Fact]
         public void GoSamplesTransformsRestoresAndDraws()
         {
@@ -38,16 +45,12 @@ namespace lab_3.Tests
                 Assert.Equal(new[] { 1.0, 0, -1, 0 }, form.inputSignal.Select(v => Math.Round(v, 9)));
                 Assert.Equal(new[] { 0.0, 0, 0.5, 0.5 }, form.transformSignal.Select(v => Math.Round(v, 9)));
                 Assert.Equal(new[] { 1.0, 0, -1, 0 }, form.revesreSignal.Select(v => Math.Round(v, 9)));
-                AssertGraph(form, "functionGraph", "Исследуемый сигнал", form.inputSignal);
-                AssertGraph(form, "transormGraph", "Результат БПУ", form.transformSignal);
-                AssertGraph(form, "reverseGraph", "Восстановленный сигнал", form.revesreSignal);
+                AssertGraphs(form);
 
                 Press(form, "8");
                 Assert.Equal(8, form.inputSignal.Length);
                 Assert.Equal(form.inputSignal.Select(v => Math.Round(v, 9)), form.revesreSignal.Select(v => Math.Round(v, 9)));
-                AssertGraph(form, "functionGraph", "Исследуемый сигнал", form.inputSignal);
-                AssertGraph(form, "transormGraph", "Результат БПУ", form.transformSignal);
-                AssertGraph(form, "reverseGraph", "Восстановленный сигнал", form.revesreSignal);
+                AssertGraphs(form);
             }
         }
     }
