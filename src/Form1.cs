@@ -47,9 +47,9 @@ namespace lab_3
 
         private void go(object sender, EventArgs e)
         {
-            // int.Parse throws on text that is not a number. FUT only uses every sample when N is
-            // a power of two.
-            N = int.Parse(textBox_N.Text);
+            // Text that is not a number, or a negative one, leaves the graphs as they are. FUT only
+            // uses every sample when N is a power of two.
+            if (!int.TryParse(textBox_N.Text, out N) || N < 0) return;
             inputSignal = GET_SIGNAL();
             transformSignal = lab_3.FUT(inputSignal);
 

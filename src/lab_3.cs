@@ -4,12 +4,13 @@ namespace lab_3
     {
         /// <summary>
         /// Sums go to the first half and differences to the second, then each half recurses. For
-        /// example, [a, b] becomes [a+b, a−b]. The length must halve down to 1.
+        /// example, [a, b] becomes [a+b, a−b]. The length must halve down to 1; an empty array
+        /// comes back as it is.
         /// </summary>
         public static double[] FUT(double[] x)
         {
             int N = x.Length;
-            if (x.Length == 1) return x;
+            if (x.Length <= 1) return x;
             var X_odd = new double[N / 2];
             var X_even = new double[N / 2];
             for (int i = 0; i < N / 2; i++)
@@ -33,7 +34,7 @@ namespace lab_3
         public static double[] REVERSE_FUT(double[] X)
         {
             int N = X.Length;
-            if (X.Length == 1) return X;
+            if (X.Length <= 1) return X;
             var X_odd = new double[N / 2];
             var X_even = new double[N / 2];
             for (int i = 0; i < N / 2; i++)

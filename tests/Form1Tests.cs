@@ -51,6 +51,18 @@ namespace lab_3.Tests
                 Assert.Equal(8, form.inputSignal.Length);
                 Assert.Equal(form.inputSignal.Select(v => Math.Round(v, 9)), form.revesreSignal.Select(v => Math.Round(v, 9)));
                 AssertGraphs(form);
+
+                // Text that is not a sample count leaves the last run's graphs as they were.
+                foreach (var text in new[] { "", "abc", "-4" })
+                {
+                    Press(form, text);
+                    Assert.Equal(8, form.inputSignal.Length);
+                    AssertGraphs(form);
+                }
+
+                Press(form, "0");
+                Assert.Empty(form.revesreSignal);
+                AssertGraphs(form);
             }
         }
     }
