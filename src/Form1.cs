@@ -9,7 +9,7 @@ namespace lab_3
     {
         public double[] inputSignal;
         public double[] transformSignal;
-        public double[] revesreSignal;
+        public double[] reverseSignal;
         /// <summary>
         /// Shared with the static GET_SIGNAL, so it must be set before that call. It also fixes
         /// every array length in a run.
@@ -58,18 +58,18 @@ namespace lab_3
                 transformSignal[i] /= N;
             }
 
-            revesreSignal = lab_3.REVERSE_FUT(transformSignal);
+            reverseSignal = lab_3.REVERSE_FUT(transformSignal);
 
             for (int i = 0; i < N; i++)
             {
                 // REVERSE_FUT already inverts FUT exactly, so multiplying by N undoes the division
                 // above and brings back the input.
-                revesreSignal[i] *= N;
+                reverseSignal[i] *= N;
             }
 
             MAKE_GRAPH(functionGraph, inputSignal, "Исследуемый сигнал");
             MAKE_GRAPH(transormGraph, transformSignal, "Результат БПУ");
-            MAKE_GRAPH(reverseGraph, revesreSignal, "Восстановленный сигнал");
+            MAKE_GRAPH(reverseGraph, reverseSignal, "Восстановленный сигнал");
         }
 
         private void MAKE_GRAPH(ZedGraphControl zedGraphControl, double[] funcValues, string text)

@@ -31,7 +31,7 @@ namespace lab_3.Tests
         {
             AssertGraph(form, "functionGraph", "Исследуемый сигнал", form.inputSignal);
             AssertGraph(form, "transormGraph", "Результат БПУ", form.transformSignal);
-            AssertGraph(form, "reverseGraph", "Восстановленный сигнал", form.revesreSignal);
+            AssertGraph(form, "reverseGraph", "Восстановленный сигнал", form.reverseSignal);
         }
 
         [Fact]
@@ -44,12 +44,12 @@ namespace lab_3.Tests
                 Press(form, "4");
                 Assert.Equal(new[] { 1.0, 0, -1, 0 }, form.inputSignal.Select(v => Math.Round(v, 9)));
                 Assert.Equal(new[] { 0.0, 0, 0.5, 0.5 }, form.transformSignal.Select(v => Math.Round(v, 9)));
-                Assert.Equal(new[] { 1.0, 0, -1, 0 }, form.revesreSignal.Select(v => Math.Round(v, 9)));
+                Assert.Equal(new[] { 1.0, 0, -1, 0 }, form.reverseSignal.Select(v => Math.Round(v, 9)));
                 AssertGraphs(form);
 
                 Press(form, "8");
                 Assert.Equal(8, form.inputSignal.Length);
-                Assert.Equal(form.inputSignal.Select(v => Math.Round(v, 9)), form.revesreSignal.Select(v => Math.Round(v, 9)));
+                Assert.Equal(form.inputSignal.Select(v => Math.Round(v, 9)), form.reverseSignal.Select(v => Math.Round(v, 9)));
                 AssertGraphs(form);
 
                 // Text that is not a sample count leaves the last run's graphs as they were.
@@ -61,7 +61,7 @@ namespace lab_3.Tests
                 }
 
                 Press(form, "0");
-                Assert.Empty(form.revesreSignal);
+                Assert.Empty(form.reverseSignal);
                 AssertGraphs(form);
             }
         }
