@@ -37,7 +37,7 @@ namespace lab_3
             this.textBox1 = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.functionGraph = new ZedGraph.ZedGraphControl();
-            this.transormGraph = new ZedGraph.ZedGraphControl();
+            this.transformGraph = new ZedGraph.ZedGraphControl();
             this.reverseGraph = new ZedGraph.ZedGraphControl();
             this.SuspendLayout();
             // 
@@ -118,22 +118,22 @@ namespace lab_3
             this.functionGraph.TabIndex = 33;
             this.functionGraph.ZoomButtons = System.Windows.Forms.MouseButtons.None;
             // 
-            // transormGraph
+            // transformGraph
             // 
-            this.transormGraph.Enabled = false;
-            this.transormGraph.Location = new System.Drawing.Point(-1, 634);
-            this.transormGraph.Margin = new System.Windows.Forms.Padding(5);
-            this.transormGraph.Name = "transormGraph";
-            this.transormGraph.ScrollGrace = 0D;
-            this.transormGraph.ScrollMaxX = 0D;
-            this.transormGraph.ScrollMaxY = 0D;
-            this.transormGraph.ScrollMaxY2 = 0D;
-            this.transormGraph.ScrollMinX = 0D;
-            this.transormGraph.ScrollMinY = 0D;
-            this.transormGraph.ScrollMinY2 = 0D;
-            this.transormGraph.Size = new System.Drawing.Size(730, 300);
-            this.transormGraph.TabIndex = 34;
-            this.transormGraph.ZoomButtons = System.Windows.Forms.MouseButtons.None;
+            this.transformGraph.Enabled = false;
+            this.transformGraph.Location = new System.Drawing.Point(-1, 634);
+            this.transformGraph.Margin = new System.Windows.Forms.Padding(5);
+            this.transformGraph.Name = "transformGraph";
+            this.transformGraph.ScrollGrace = 0D;
+            this.transformGraph.ScrollMaxX = 0D;
+            this.transformGraph.ScrollMaxY = 0D;
+            this.transformGraph.ScrollMaxY2 = 0D;
+            this.transformGraph.ScrollMinX = 0D;
+            this.transformGraph.ScrollMinY = 0D;
+            this.transformGraph.ScrollMinY2 = 0D;
+            this.transformGraph.Size = new System.Drawing.Size(730, 300);
+            this.transformGraph.TabIndex = 34;
+            this.transformGraph.ZoomButtons = System.Windows.Forms.MouseButtons.None;
             // 
             // reverseGraph
             // 
@@ -160,7 +160,7 @@ namespace lab_3
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(731, 943);
             this.Controls.Add(this.functionGraph);
-            this.Controls.Add(this.transormGraph);
+            this.Controls.Add(this.transformGraph);
             this.Controls.Add(this.reverseGraph);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.textBox1);
@@ -183,7 +183,7 @@ namespace lab_3
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.Label label1;
         private ZedGraph.ZedGraphControl functionGraph;
-        private ZedGraph.ZedGraphControl transormGraph;
+        private ZedGraph.ZedGraphControl transformGraph;
         private ZedGraph.ZedGraphControl reverseGraph;
     }
 }

@@ -68,7 +68,7 @@ namespace lab_3
             }
 
             MAKE_GRAPH(functionGraph, inputSignal, "Исследуемый сигнал");
-            MAKE_GRAPH(transormGraph, transformSignal, "Результат БПУ");
+            MAKE_GRAPH(transformGraph, transformSignal, "Результат БПУ");
             MAKE_GRAPH(reverseGraph, reverseSignal, "Восстановленный сигнал");
         }
 

@@ -30,7 +30,7 @@ namespace lab_3.Tests
         static void AssertGraphs(Form1 form)
         {
             AssertGraph(form, "functionGraph", "Исследуемый сигнал", form.inputSignal);
-            AssertGraph(form, "transormGraph", "Результат БПУ", form.transformSignal);
+            AssertGraph(form, "transformGraph", "Результат БПУ", form.transformSignal);
             AssertGraph(form, "reverseGraph", "Восстановленный сигнал", form.reverseSignal);
         }
 
