@@ -77,8 +77,8 @@ namespace lab_3
             // Without this, repeated runs would draw over the previous curve.
             zedGraphControl.GraphPane.CurveList.Clear();  //удалим старый
 
-            ((Axis)zedGraphControl.GraphPane.XAxis).Title.Text = "X";
-            ((Axis)zedGraphControl.GraphPane.YAxis).Title.Text = "Y";
+            zedGraphControl.GraphPane.XAxis.Title.Text = "X";
+            zedGraphControl.GraphPane.YAxis.Title.Text = "Y";
 
             zedGraphControl.GraphPane.YAxis.MajorGrid.IsVisible = true;
             zedGraphControl.GraphPane.XAxis.MajorGrid.IsVisible = true;
