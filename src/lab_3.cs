@@ -11,22 +11,22 @@ namespace lab_3
         {
             int N = x.Length;
             if (x.Length <= 1) return x;
-            var X_odd = new double[N / 2];
-            var X_even = new double[N / 2];
+            var sums = new double[N / 2];
+            var differences = new double[N / 2];
             for (int i = 0; i < N / 2; i++)
             {
-                X_odd[i] = x[i] + x[i + N / 2];
-                X_even[i] = x[i] - x[i + N / 2];
+                sums[i] = x[i] + x[i + N / 2];
+                differences[i] = x[i] - x[i + N / 2];
             }
 
-            X_odd = FUT(X_odd);
-            X_even = FUT(X_even);
+            sums = FUT(sums);
+            differences = FUT(differences);
             var output = new double[N];
 
             for (int i = 0; i < N / 2; i++)
             {
-                output[i] = X_odd[i];
-                output[i + N / 2] = X_even[i];
+                output[i] = sums[i];
+                output[i + N / 2] = differences[i];
             }
 
             return output;
@@ -35,24 +35,24 @@ namespace lab_3
         {
             int N = X.Length;
             if (X.Length <= 1) return X;
-            var X_odd = new double[N / 2];
-            var X_even = new double[N / 2];
+            var sums = new double[N / 2];
+            var differences = new double[N / 2];
             for (int i = 0; i < N / 2; i++)
             {
-                X_odd[i] = X[i];
-                X_even[i] = X[i + N / 2];
+                sums[i] = X[i];
+                differences[i] = X[i + N / 2];
             }
 
-            X_odd = REVERSE_FUT(X_odd);
-            X_even = REVERSE_FUT(X_even);
+            sums = REVERSE_FUT(sums);
+            differences = REVERSE_FUT(differences);
             var output = new double[N];
 
             for (int i = 0; i < N / 2; i++)
             {
                 // Halving at each level undoes FUT's sum and difference. For example, [a+b, a−b]
                 // becomes [a, b].
-                output[i] = (X_odd[i] + X_even[i]) / 2;
-                output[i + N / 2] = (X_odd[i] - X_even[i]) / 2;
+                output[i] = (sums[i] + differences[i]) / 2;
+                output[i + N / 2] = (sums[i] - differences[i]) / 2;
             }
 
             return output;
